@@ -1304,9 +1304,9 @@ namespace UserModule_SELLAVEX
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt(  Functions.TestForTrue  ( ( Functions.BoolToInt (SNAPSHOT_RECALL  .UshortValue > 0))  )  &&  Functions.TestForTrue  ( ( Functions.BoolToInt (SNAPSHOT_RECALL  .UshortValue < 51))  ) ) )  ) ) 
                 {
                 __context__.SourceCodeLine = 627;
-                // The 1-based number is sent without subtracting 1, unlike the other indexes in
-                // this module. Recall feedback comes back as PresetCurrent + 1.
-                MYMODULE . SnapshotSet ( (ushort)( SNAPSHOT_RECALL  .UshortValue) ) ; 
+                // The 1-based number becomes the loader's 0-based preset. Recall feedback comes
+                // back as PresetCurrent + 1.
+                MYMODULE . SnapshotSet ( (ushort)( (SNAPSHOT_RECALL  .UshortValue - 1) ) ) ; 
                 }
             
             
@@ -1985,8 +1985,7 @@ namespace UserModule_SELLAVEX
                     }
                 else if ( Functions.TestForTrue  ( Functions.BoolToInt( __SPlusLocalInnerCSwitchExpression__2 == 6 ) ) ) {
                     __context__.SourceCodeLine = 963;
-                    // Type 6 always writes 0 to the clipping flag, whatever E carries.
-                    OUTPUT_SIGNAL_CLIPPING_FB[ (E . IoNumber + 1) ]  .Value = (ushort) ( 0 ) ; 
+                    OUTPUT_SIGNAL_CLIPPING_FB[ (E . IoNumber + 1) ]  .Value = (ushort) ( E.OutputSignalClipping ) ; 
                     }
                 
                 }
@@ -2177,6 +2176,19 @@ namespace UserModule_SELLAVEX
                 g_criticalSection.Enter();
             
                     MYMODULE . UnLockUi += new EventHandler ( UNLOCKUI ) ;
+                
+                }
+                finally 
+                { 
+                g_criticalSection.Leave();
+                }
+            
+            __context__.SourceCodeLine = 1042;
+            try 
+                { 
+                g_criticalSection.Enter();
+            
+                    MYMODULE . ConnectingFeedback += new EventHandler<Module.Powersoft.ConnectingEventArgs> ( CONNECTINGFEEDBACK ) ;
                 
                 }
                 finally 
