@@ -2,6 +2,7 @@
 // 127.0.0.1:1234, keeps the key=value lines of its state file, accepts only the account that file
 // names (User, Password, never sent), and sends every line a client or its own console writes to
 // every logged-in client. No other logic.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -79,7 +80,7 @@ namespace Amplifier
                     new Thread(() => Serve(socket)) { IsBackground = true }.Start();
                 }
             }
-            catch (SocketException) { }   // stopped
+            catch (Exception) { }   // stopped
         }
 
         void Serve(TcpClient socket)
@@ -109,7 +110,7 @@ namespace Amplifier
                     Play(line);
             }
             catch (IOException) { }
-            catch (System.ObjectDisposedException) { }
+            catch (ObjectDisposedException) { }
             lock (values)
             {
                 clients.Remove(writer);
