@@ -90,7 +90,7 @@ namespace Module.Powersoft
         void Write(StreamWriter writer, string line)
         {
             writer.WriteLine(line);
-            if (debug) Console.WriteLine("Powersoft -> " + line);
+            if (debug) Console.WriteLine("ModuleLoader -> " + line);
         }
 
         /// <summary>The reader thread of one link: connects, logs in, then raises an event for each line.</summary>
@@ -107,7 +107,7 @@ namespace Module.Powersoft
                 string line;
                 while (link == current && (line = reader.ReadLine()) != null)
                 {
-                    if (debug) Console.WriteLine("Powersoft <- " + line);
+                    if (debug) Console.WriteLine("ModuleLoader <- " + line);
                     int split = line.IndexOf('=');
                     if (split < 0) continue;
                     string key = line.Substring(0, split), value = line.Substring(split + 1);
@@ -123,7 +123,7 @@ namespace Module.Powersoft
                         else
                             Dispatch(current.Values, key, value);
                     }
-                    catch (Exception e) { Console.WriteLine("Powersoft: " + line + ": " + e.Message); }
+                    catch (Exception e) { Console.WriteLine("ModuleLoader: " + line + ": " + e.Message); }
                 }
             }
             catch (Exception) { }   // unreachable, refused, or closed: the link is gone

@@ -176,10 +176,11 @@ namespace Crestron.Logos.SplusObjects
         public override string ToString() { return Value; }
     }
 
-    public class DigitalOutput : Signal
+    /// <summary>An output that holds a number; the host sees every write.</summary>
+    public abstract class NumberOutput : Signal
     {
         ushort level;
-        public DigitalOutput(uint join, SplusObject owner) : base(join, join, owner) { }
+        protected NumberOutput(uint join, SplusObject owner) : base(join, join, owner) { }
 
         public ushort Value
         {
@@ -190,18 +191,14 @@ namespace Crestron.Logos.SplusObjects
         public override string ToString() { return level.ToString(); }
     }
 
-    public class AnalogOutput : Signal
+    public class DigitalOutput : NumberOutput
     {
-        ushort level;
-        public AnalogOutput(uint join, SplusObject owner) : base(join, join, owner) { }
+        public DigitalOutput(uint join, SplusObject owner) : base(join, owner) { }
+    }
 
-        public ushort Value
-        {
-            get { return level; }
-            set { level = value; Owner.Written(this); }
-        }
-
-        public override string ToString() { return level.ToString(); }
+    public class AnalogOutput : NumberOutput
+    {
+        public AnalogOutput(uint join, SplusObject owner) : base(join, owner) { }
     }
 
     public class StringOutput : Signal
