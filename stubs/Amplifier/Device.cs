@@ -96,7 +96,6 @@ namespace Amplifier
                     if (login != "Login=" + this["User"] + " " + this["Password"])
                     {
                         writer.WriteLine("Login=Denied");
-                        socket.Close();
                         return;
                     }
                     foreach (KeyValuePair<string, string> pair in values)
@@ -111,12 +110,15 @@ namespace Amplifier
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
-            lock (values)
+            finally
             {
-                clients.Remove(writer);
-                sockets.Remove(socket);
+                lock (values)
+                {
+                    clients.Remove(writer);
+                    sockets.Remove(socket);
+                }
+                socket.Close();
             }
-            socket.Close();
         }
     }
 }
