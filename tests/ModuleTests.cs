@@ -49,7 +49,7 @@ public class ModuleTests
     }
 
     [Fact]
-    public void DisconnectShowsDisconnectedAndPowerOff()
+    public void DisconnectShowsPowerOffAndDropsWritesUntilReconnected()
     {
         using Host host = new Host();
         host.Connect();
@@ -59,6 +59,10 @@ public class ModuleTests
         host.Expect("CONNECTED_FB", "0");
         Assert.Equal("1", host.Out("POWER_OFF_FB"));
         Assert.Equal("0", host.Out("POWER_ON_FB"));
+        host.Push("POWER_OFF");
+        host.Connect();
+        host.Sync();
+        Assert.Equal("0", host.Device["Standby"]);
     }
 
     [Fact]
