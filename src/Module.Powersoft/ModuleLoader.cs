@@ -136,8 +136,7 @@ namespace Module.Powersoft
             lock (gate) current.Writer = writer;
             ConnectionFeedback?.Invoke(this, new ConnectionEventArgs { ConnectionStatus = (ushort)(factory ? 3 : 1) });
             EventFeedback?.Invoke(this, new FeedbackEventArgs { Index = 26 });
-            if (EndAttempt(current))
-                ConnectingFeedback?.Invoke(this, new ConnectingEventArgs { ConnectionStatus = 0 });
+            EndAttempt(current);
         }
 
         /// <summary>Makes the link no longer current; true for the one caller that did so.</summary>
@@ -151,22 +150,22 @@ namespace Module.Powersoft
             }
         }
 
-        bool EndAttempt(Link current)
+        /// <summary>ConnectingFeedback 0, once for each attempt.</summary>
+        void EndAttempt(Link current)
         {
             lock (gate)
             {
-                bool was = current.Attempting;
+                if (!current.Attempting) return;
                 current.Attempting = false;
-                return was;
             }
+            ConnectingFeedback?.Invoke(this, new ConnectingEventArgs { ConnectionStatus = 0 });
         }
 
         void Close(Link current, ushort status)
         {
             current.Client.Close();
             ConnectionFeedback?.Invoke(this, new ConnectionEventArgs { ConnectionStatus = status });
-            if (EndAttempt(current))
-                ConnectingFeedback?.Invoke(this, new ConnectingEventArgs { ConnectionStatus = 0 });
+            EndAttempt(current);
         }
 
         static ushort Number(string text)
